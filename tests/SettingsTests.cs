@@ -93,6 +93,7 @@ public class SettingsTests
         XElement root = XElement.Parse("<Settings>" + config.ToXml() + "</Settings>");
         Assert.Equal("8443", root.Element("Port").Value);
         Assert.Equal("2222", root.Element("GatewayPort").Value);
+        Assert.Single(root.Elements("DocumentStoreNumberOfBackups"));
     }
 
     [Theory]

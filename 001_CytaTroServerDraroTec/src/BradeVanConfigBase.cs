@@ -288,9 +288,9 @@ namespace CytaTro.Server.DraroTec
             // The three Duo entries are fixed protected text. MFADuo_IntegrationKey,
             // MFADuo_SecretKey and MFADuo_Host are never read here, so the secret key cannot
             // appear in this output.
-            sb.Append($"{indent}{ProtectedStrings.Get(5286)}");
-            sb.Append($"{indent}{ProtectedStrings.Get(5444)}");
-            sb.Append($"{indent}{ProtectedStrings.Get(5481)}");
+            sb.Append($"{indent}{ProtectedStrings.Get(5286)}{del}");
+            sb.Append($"{indent}{ProtectedStrings.Get(5444)}{del}");
+            sb.Append($"{indent}{ProtectedStrings.Get(5481)}{del}");
 
 
             return sb.ToString();
@@ -429,7 +429,7 @@ namespace CytaTro.Server.DraroTec
             sb.Append($"<UseProxy>{UseProxy}</UseProxy>");
             // These proxy elements come from protected format strings. The password element at 367
             // is fixed text.
-            sb.Append(String.Format(ProtectedStrings.Get(12948), UseProxy));
+            sb.Append(String.Format(ProtectedStrings.Get(12948), ProxySettings.Host));
             sb.Append(String.Format(ProtectedStrings.Get(12983), ProxySettings.Port));
             sb.Append($"{ProtectedStrings.Get(13182)}{ProxySettings.Username}{ProtectedStrings.Get(13159)}");
             sb.Append(ProtectedStrings.Get(13069));
@@ -467,8 +467,7 @@ namespace CytaTro.Server.DraroTec
             sb.Append($"<DocumentStoreNumberOfBackups>{DocumentStoreNumberOfBackups}</DocumentStoreNumberOfBackups>");
             sb.Append($"<DocumentStoreACLEnabled>{DocumentStoreACLEnabled}</DocumentStoreACLEnabled>");
             sb.Append(String.Format(ProtectedStrings.Get(10732), DocumentStoreMFAMode));
-            sb.Append(String.Format(ProtectedStrings.Get(10685), DocumentStoreACLEnabled));
-            sb.Append($"<DocumentStoreNumberOfBackups>{DocumentStoreNumberOfBackups}</DocumentStoreNumberOfBackups>");
+            sb.Append(String.Format(ProtectedStrings.Get(10685), DocumentStoreMigrationTask1Done));
             sb.Append($"<MFAEnabled_GenericTOTPAuthenticator>{MFAEnabled_GenericTOTPAuthenticator}</MFAEnabled_GenericTOTPAuthenticator>");
             sb.Append($"<MFAEnabled_Yubikey>{MFAEnabled_Yubikey}</MFAEnabled_Yubikey>");
             sb.Append($"<MFAEnabled_Duo>{MFAEnabled_Duo}</MFAEnabled_Duo>");
