@@ -15,7 +15,7 @@ namespace RoyalDocumentLibrary
 
         public abstract string Decrypt(string cipherText, bool UseLegacy512Salt, string CallerSalt);
 
-        public abstract byte[] Decrypt(byte[] clearBytes, bool UseLegacy512Salt, string CallerSalt);
+        public abstract byte[] Decrypt(byte[] cipherBytes, bool UseLegacy512Salt, string CallerSalt);
 
         public abstract string GetPasswordHash(string password, string saltcode = "");
 

@@ -15,10 +15,10 @@ namespace RoyalDocumentLibrary
 
         private string GetPassCode(bool useLegacy, string callerSalt)
         {
-            string ar = string.Empty;
-            if (useLegacy) { ar = legacyPassCode; /* this is unsalted */ }
-            else if (callerSalt != null) { ar = callerSalt; /* this is salted blank padded, do not use when encrypting xml special characters */ }
-            return ar;
+            string passCode = string.Empty;
+            if (useLegacy) { passCode = legacyPassCode; /* this is unsalted */ }
+            else if (callerSalt != null) { passCode = callerSalt; /* this is salted blank padded, do not use when encrypting xml special characters */ }
+            return passCode;
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace RoyalDocumentLibrary
             ValidatePassCode(passCode);
 
             Rfc2898DeriveBytes rgb = new Rfc2898DeriveBytes(passCode, 8);
-            byte[] plainBytes = (System.Text.Encoding.UTF8.GetBytes(plainText));
+            byte[] plainBytes = Encoding.UTF8.GetBytes(plainText);
 
             using (MemoryStream memoryStream = new MemoryStream())
             {
@@ -49,7 +49,7 @@ namespace RoyalDocumentLibrary
                     cryptoStream.Write(plainBytes, 0, plainBytes.Length);
                     cryptoStream.FlushFinalBlock();
 
-                    return System.Convert.ToBase64String(memoryStream.ToArray());
+                    return Convert.ToBase64String(memoryStream.ToArray());
                 }
             }
         }
@@ -101,26 +101,26 @@ namespace RoyalDocumentLibrary
                 {
                     cryptoStream.Write(cipherBytes, 8, cipherBytes.Length - 8);
                     cryptoStream.FlushFinalBlock();
-                    return (System.Text.Encoding.UTF8.GetString(memoryStream.ToArray()));
+                    return Encoding.UTF8.GetString(memoryStream.ToArray());
                 }
             }
 
         }
 
-        public override byte[] Decrypt(byte[] clearBytes, bool UseLegacy512Salt, string CallerSalt)
+        public override byte[] Decrypt(byte[] cipherBytes, bool UseLegacy512Salt, string CallerSalt)
         {
-            if (clearBytes == null || clearBytes.Length == 0)
-                return clearBytes;
+            if (cipherBytes == null || cipherBytes.Length == 0)
+                return cipherBytes;
 
             string passCode = GetPassCode(UseLegacy512Salt, CallerSalt);
             ValidatePassCode(passCode);
-            Rfc2898DeriveBytes rgb = new Rfc2898DeriveBytes(passCode, GetSalt(clearBytes));
+            Rfc2898DeriveBytes rgb = new Rfc2898DeriveBytes(passCode, GetSalt(cipherBytes));
 
             using (MemoryStream memoryStream = new MemoryStream())
             {
                 using (CryptoStream cryptoStream = new CryptoStream(memoryStream, CreateRijndael(rgb).CreateDecryptor(), CryptoStreamMode.Write))
                 {
-                    cryptoStream.Write(clearBytes, 8, clearBytes.Length - 8);
+                    cryptoStream.Write(cipherBytes, 8, cipherBytes.Length - 8);
                     cryptoStream.FlushFinalBlock();
                     return memoryStream.ToArray();
                 }
@@ -148,13 +148,13 @@ namespace RoyalDocumentLibrary
 
         public override bool VerifyPassword(RoyalDocument doc, string inclear)
         {
-            string hash14 = GetLegacyPasswordHash(inclear);
+            string legacyHash = GetLegacyPasswordHash(inclear);
             string defhash = GetPasswordHash(inclear);
             string secret = GetValue(doc);
             bool b = false;
 
             if ((defhash.Equals(new RoyalEncodedHashPassword(doc).Use))
-               || (hash14.Equals(new RoyalEncodedHashPassword(doc).Use))) // for transition
+               || (legacyHash.Equals(new RoyalEncodedHashPassword(doc).Use))) // for transition
                 b = txVerifyPw(secret, inclear); // if an entry, then decrypt related clear credential
             if (b && defhash.Equals(new RoyalEncodedHashPassword(doc).Use)) // it's a legacy 
                 EncodeWithLegacyDefault(doc, defhash);
@@ -178,9 +178,9 @@ namespace RoyalDocumentLibrary
         private byte[] GetCipherBytes(string cipherText)
         {
 
-            byte[] saltywasher = Convert.FromBase64String(cipherText);
-            if (saltywasher.Length < 8) throw new CryptographicException("Decyrption cipher text too short, less than 8 bytes, can't determine Salt.");
-            return saltywasher;
+            byte[] cipherBytes = Convert.FromBase64String(cipherText);
+            if (cipherBytes.Length < 8) throw new CryptographicException("Decyrption cipher text too short, less than 8 bytes, can't determine Salt.");
+            return cipherBytes;
 
         }
 
