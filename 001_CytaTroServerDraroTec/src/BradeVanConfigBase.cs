@@ -226,15 +226,15 @@ namespace CytaTro.Server.DraroTec
             sb.Append($"{indent}LogFileName:{LogFileName}{del}");
             sb.Append($"{indent}LogSeparator:{LogSeparator}{del}");
             sb.Append($"{indent}FileLog_Enabled:{FileLog_Enabled}{del}");
-            sb.Append($"{indent}FileLog_LogLevel:{FileLog_LogLevel.ToString()}{del}");
+            sb.Append($"{indent}FileLog_LogLevel:{FileLog_LogLevel}{del}");
             sb.Append($"{indent}FileLog_LogFileName:{FileLog_LogFileName}{del}");
             sb.Append($"{indent}EventLog_Enabled:{EventLog_Enabled}{del}");
-            sb.Append($"{indent}EventLog_LogLevel:{EventLog_LogLevel.ToString()}{del}");
+            sb.Append($"{indent}EventLog_LogLevel:{EventLog_LogLevel}{del}");
             sb.Append($"{indent}EventLog_Separator:{EventLog_Separator}{del}");
-            sb.Append($"{indent}SysLog_Protocol:{SysLog_Protocol.ToString()}{del}");
-            sb.Append($"{indent}SysLog_Port:{SysLog_Port.ToString()}{del}");
-            sb.Append($"{indent}SysLog_Facility:{SysLog_Facility.ToString()}{del}");
-            sb.Append($"{indent}SysLog_Severity:{SysLog_Severity.ToString()}{del}");
+            sb.Append($"{indent}SysLog_Protocol:{SysLog_Protocol}{del}");
+            sb.Append($"{indent}SysLog_Port:{SysLog_Port}{del}");
+            sb.Append($"{indent}SysLog_Facility:{SysLog_Facility}{del}");
+            sb.Append($"{indent}SysLog_Severity:{SysLog_Severity}{del}");
             sb.Append($"{indent}FullRequestResponseLogging:{FullRequestResponseLogging}{del}");
 
             sb.Append($"{indent}FullRequestResponseLogDirectory:{FullRequestResponseLogDirectory}{del}");
@@ -242,7 +242,7 @@ namespace CytaTro.Server.DraroTec
             sb.Append($"{indent}CheckForUpdatesIncludeBetaVersions:{CheckForUpdatesIncludeBetaVersions}{del}");
             sb.Append($"{indent}UseProxy:{UseProxy}{del}");
             // Proxy labels come from protected strings. Host and username print as stored, and the
-            // proxy password entry at 212 is fixed text that never reads a password.
+            // proxy password entry is fixed text that never reads a password.
             sb.Append($"{indent}{ProtectedStrings.Get(4124)}{ProxySettings.Host}{del}");
             // The format string receives indent, port and del as arguments 0, 1 and 2.
             sb.Append(String.Format(ProtectedStrings.Get(4096), indent, ProxySettings.Port, del));
@@ -301,8 +301,7 @@ namespace CytaTro.Server.DraroTec
         /// </summary>
         public override String ToString()
         {
-            string unix = ProtectedStrings.Get(3970);
-            return ToString(unix);
+            return ToString(ProtectedStrings.Get(3970));
         }
         /// <summary>
         /// Builds a flat key/value map with keys taken from protected strings. Assignment uses the
@@ -413,21 +412,21 @@ namespace CytaTro.Server.DraroTec
             sb.Append($"<LogFileName>{LogFileName}</LogFileName>");
             sb.Append($"<LogSeparator>{LogSeparator}</LogSeparator>");
             sb.Append($"<FileLog_Enabled>{FileLog_Enabled}</FileLog_Enabled>");
-            sb.Append($"<FileLog_LogLevel>{FileLog_LogLevel.ToString()}</FileLog_LogLevel>");
+            sb.Append($"<FileLog_LogLevel>{FileLog_LogLevel}</FileLog_LogLevel>");
             sb.Append($"<FileLog_LogFileName>{FileLog_LogFileName}</FileLog_LogFileName>");
             sb.Append($"<EventLog_Enabled>{EventLog_Enabled}</EventLog_Enabled>");
-            sb.Append($"<EventLog_LogLevel>{EventLog_LogLevel.ToString()}</EventLog_LogLevel>");
+            sb.Append($"<EventLog_LogLevel>{EventLog_LogLevel}</EventLog_LogLevel>");
             sb.Append($"<EventLog_Separator>{EventLog_Separator}</EventLog_Separator>");
-            sb.Append($"<SysLog_Protocol>{SysLog_Protocol.ToString()}</SysLog_Protocol>");
-            sb.Append($"<SysLog_Port>{SysLog_Port.ToString()}</SysLog_Port>");
-            sb.Append($"<SysLog_Facility>{SysLog_Facility.ToString()}</SysLog_Facility>");
-            sb.Append($"<SysLog_Severity>{SysLog_Severity.ToString()}</SysLog_Severity>");
+            sb.Append($"<SysLog_Protocol>{SysLog_Protocol}</SysLog_Protocol>");
+            sb.Append($"<SysLog_Port>{SysLog_Port}</SysLog_Port>");
+            sb.Append($"<SysLog_Facility>{SysLog_Facility}</SysLog_Facility>");
+            sb.Append($"<SysLog_Severity>{SysLog_Severity}</SysLog_Severity>");
             sb.Append($"<FullRequestResponseLogging>{FullRequestResponseLogging}</FullRequestResponseLogging>");
             sb.Append($"<FullRequestResponseLogDirectory>{FullRequestResponseLogDirectory}</FullRequestResponseLogDirectory>");
             sb.Append($"<CheckForUpdates>{CheckForUpdates}</CheckForUpdates>");
             sb.Append($"<CheckForUpdatesIncludeBetaVersions>{CheckForUpdatesIncludeBetaVersions}</CheckForUpdatesIncludeBetaVersions>");
             sb.Append($"<UseProxy>{UseProxy}</UseProxy>");
-            // These proxy elements come from protected format strings. The password element at 367
+            // These proxy elements come from protected format strings. The password element
             // is fixed text.
             sb.Append(String.Format(ProtectedStrings.Get(12948), ProxySettings.Host));
             sb.Append(String.Format(ProtectedStrings.Get(12983), ProxySettings.Port));

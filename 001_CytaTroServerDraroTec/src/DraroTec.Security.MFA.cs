@@ -1,6 +1,6 @@
 namespace CytaTro.Server.DraroTec
 {
-    // Mutli Factor Authentication support
+    // Multi Factor Authentication support
     public enum MfaProvider
     {
         /// <summary>

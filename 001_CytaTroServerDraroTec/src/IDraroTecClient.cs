@@ -13,6 +13,6 @@ namespace CytaTro.Server.DraroTec
         /// The request and hosting config are passed on every call. Omitting the token means the
         /// call cannot be cancelled.
         /// </summary>
-        Task<DraroTecResponse> SendAsync(DraroTecRequest gfpas, DraroTecHostingConfig gfpat, CancellationToken gfpau = default(CancellationToken));
+        Task<DraroTecResponse> SendAsync(DraroTecRequest request, DraroTecHostingConfig hostingConfig, CancellationToken cancellationToken = default(CancellationToken));
     }
 }
