@@ -1,8 +1,8 @@
 namespace DraroTec.ManagementEndpoint.ServerEndpoints;
 
 /// <summary>
-/// Error codes of the endpoint server: the keys of Salt's error table, then the codes that only
-/// its text lookups name. Default numbering keeps every value distinct.
+/// Error codes of the endpoint server: the keys of the MessageTables error table, then the codes
+/// that only its text lookups name. Default numbering keeps every value distinct.
 /// </summary>
 internal enum eError
 {

@@ -1,7 +1,7 @@
 namespace DraroTec.ManagementEndpoint.ServerEndpoints;
 
 /// <summary>
-/// Status codes of the endpoint server, the keys of Salt's status table.
+/// Status codes of the endpoint server, the keys of the MessageTables status table.
 /// </summary>
 internal enum eStatus
 {

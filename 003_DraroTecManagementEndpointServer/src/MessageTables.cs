@@ -7,7 +7,7 @@ namespace DraroTec.ManagementEndpoint.ServerEndpoints;
 /// first read of its property, and later reads return that same instance. The dictionaries are
 /// mutable, so a change made by one caller is seen by every other caller.
 /// </summary>
-internal static class Salt
+internal static class MessageTables
 {
     /// <summary>
     /// Backing fields for the four tables. A field stays null until its property is first read.
@@ -422,12 +422,12 @@ internal static class Salt
     internal static readonly string @__memory__ = StringTable.Get(20353);
 
     /// <summary>
-    /// Not used in any table shown here.
+    /// Not used in any table.
     /// </summary>
     internal static readonly string @__unknown__ = StringTable.Get(19328);
 
     /// <summary>
-    /// Not used in any table shown here.
+    /// Not used in any table.
     /// </summary>
     internal static readonly string @__internalLower__ = StringTable.Get(14225);
 
